@@ -21,6 +21,7 @@ namespace TheMallApp
 
 		public void SetOrientation (UIInterfaceOrientation toOrientation)
 		{
+			UIApplication.SharedApplication.SetStatusBarOrientation (toOrientation, true);
 		}
 
 		public override void ViewDidLoad ()
@@ -31,6 +32,7 @@ namespace TheMallApp
 		public override void ViewDidUnload ()
 		{
 			base.ViewDidUnload ();
+			ReleaseDesignerOutlets ();
 		}
 		
 		private void ReleaseDesignerOutlets ()

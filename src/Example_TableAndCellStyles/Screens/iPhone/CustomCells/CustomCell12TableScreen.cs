@@ -13,6 +13,8 @@ namespace Example_TableAndCellStyles.Screens.iPhone.CustomCells
         
         public override void ViewDidLoad ()
         {
+            base.ViewDidLoad ();
+            CreateTableItems ();
         }
         
         #endregion
@@ -21,6 +23,10 @@ namespace Example_TableAndCellStyles.Screens.iPhone.CustomCells
         
         protected void CreateTableItems ()
         {
+            TableView.Source = new CustomCellTableSource (new List<TableItemGroup> {
+                new TableItemGroup { "Apples", "Pears" },
+                new TableItemGroup { "Carrots", "Leeks", "Onions" }
+            });
         }
 
         #endregion
@@ -44,6 +50,7 @@ namespace Example_TableAndCellStyles.Screens.iPhone.CustomCells
             /// </summary>
             public override void RowSelected(UITableView tableView, NSIndexPath indexPath) 
             {
+                System.Console.WriteLine ("Row selected: " + tableItems[indexPath.Section][indexPath.Row]);
             }
         }
     }
